@@ -583,7 +583,7 @@ namespace Premier_League_Pocket_10
             atencion = "Achtung";
             infoActualizar = "Datenupdate verursacht\r\nzusätzliche Kosten.";
             pulseSalir = "Klick zum Beenden";
-            infoDonacion = "Wenn du glaubst wir hätten ein\r\nBier verdient, hinterlass\n\runs eine Spende.";
+            infoDonacion = "Wenn du glaubst wir hätten ein\r\nBier verdient, hinterlass\r\nuns eine Spende.";
             acercaDe = "Über";
             infoAcercaDe = "Besuche uns auf\r\nhttp://www.sample-site.example\r\nund teile uns deine Ideen mit.";
             actualizado = "Update erfolgreich";
@@ -1097,11 +1097,11 @@ namespace Premier_League_Pocket_10
             segundoTiempo = "Druga połowa";
             final = "Finał";
             tarjeta = "Karta: ";
-            noComenzado = "Koniec standardowego czasu gry";
+            noComenzado = "Nierozpoczęty";
             prorroga = "Doliczony czas";
             proximoPartido = "Następny mecz:";
             partido = "Mecz";
-            penaltis = "Kartki";
+            penaltis = "Rzuty karne";
             desarrollado = "Stworzono przez:";
 
             paises[0] = "Południowa Afryka";
@@ -1462,7 +1462,7 @@ namespace Premier_League_Pocket_10
             cargando = "Загрузка";
             actualizar = "Обновление";
             salir = "Выход";
-            fase2[0] = "1/16 финала";
+            fase2[0] = "1/8 финала";
             fase2[1] = "1/4 финала";
             fase2[2] = "1/2 финала";
             fase2[3] = "Матч за 3 место";
@@ -1498,8 +1498,8 @@ namespace Premier_League_Pocket_10
             segundoTiempo = "Второй тайм";
             final = "Окончание";
             tarjeta = "Карточки: ";          
-            noComenzado = "Красные";
-            prorroga = "Желтые";
+            noComenzado = "Не начался";
+            prorroga = "Дополнительное время";
             proximoPartido = "Следующий матч:";
             partido = "Матч";
             penaltis = "Пенальти";

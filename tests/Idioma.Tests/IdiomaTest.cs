@@ -45,6 +45,19 @@ namespace IdiomaTests
             Assert.Equal("Japon", idioma.paises[18]);
         }
 
+        [Fact]
+        public void EstadosDelPartidoRusoYPolaco()
+        {
+            Idioma idioma = new Idioma();
+
+            idioma.setRuso();
+            Assert.Equal("Не начался", idioma.noComenzado);
+            Assert.Equal("Дополнительное время", idioma.prorroga);
+
+            idioma.setPolaco();
+            Assert.Equal("Nierozpoczęty", idioma.noComenzado);
+        }
+
         [Theory]
         [MemberData(nameof(Idiomas))]
         public void CadaSetAsignaTodosLosCampos(String metodo, int indice)
